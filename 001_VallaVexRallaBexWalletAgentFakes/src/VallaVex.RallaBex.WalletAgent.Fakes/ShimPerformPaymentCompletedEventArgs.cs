@@ -3,7 +3,6 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
     using System;
     using System.Linq;
     using Microsoft.QualityTools.Testing.Fakes;
-    using Microsoft.QualityTools.Testing.Fakes.Instances;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System.Diagnostics;

@@ -43,6 +43,31 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
         {
         }
 
+        /// <summary>Sets the stub of WalletServiceClient.CreateChannel()</summary>
+        protected override global::VallaVex.RallaBex.WcfServices.IWalletService CreateChannel()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WcfServices.IWalletService> self = this.CreateChannel;
+                observer.Enter(typeof(global::VallaVex.RallaBex.WcfServices.WalletServiceClient), self);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WcfServices.IWalletService> sh = this.CreateChannel01;
+            if ((sh != null))
+            {
+                return sh.Invoke();
+            }
+            else
+            {
+                if (this.CallBase)
+                {
+                    return base.CreateChannel();
+                }
+                Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                return stub.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubWalletServiceClient, global::VallaVex.RallaBex.WcfServices.IWalletService>(this, "VallaVex.RallaBex.WcfServices.WalletServiceClient.CreateChannel");
+            }
+        }
+
         #region Behavior implementation
         Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
 

@@ -6,11 +6,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 
 using Microsoft.QualityTools.Testing.Fakes;
-using Microsoft.QualityTools.Testing.Fakes.Instances;
-using Microsoft.QualityTools.Testing.Fakes.Sdk;
-using Microsoft.QualityTools.Testing.Fakes.Sdk.Delegates;
-using Microsoft.QualityTools.Testing.Fakes.Sdk.Exceptions;
-using Microsoft.QualityTools.Testing.Fakes.Sdk.Instances;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 

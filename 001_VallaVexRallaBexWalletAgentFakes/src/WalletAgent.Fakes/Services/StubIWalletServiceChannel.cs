@@ -3,9 +3,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows;
 using System.Windows.Threading;
-using Microsoft.Phone.Controls;
 using System.Collections.ObjectModel;
-using System.Windows.Controls;
 
 namespace VallaVex.RallaBex.WcfServices.Fakes
 {
@@ -27,11 +25,11 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.AsyncCallback, object, global::System.IAsyncResult> BeginDisplayInitializationUIAsyncCallbackObject;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Guid, global::System.AsyncCallback, object, global::System.IAsyncResult> BeginGetCardTransactionsGuidAsyncCallbackObject;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.AsyncCallback, object, global::System.IAsyncResult> BeginGetCardsAsyncCallbackObject;
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WalletAgent.WalletService.CreditCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> BeginMakeCreditPurchaseCreditCardDecimalAsyncCallbackObject;
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WalletAgent.WalletService.DebitCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> BeginMakeDebitPurchaseDebitCardDecimalAsyncCallbackObject;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WcfServices.CreditCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> BeginMakeCreditPurchaseCreditCardDecimalAsyncCallbackObject;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WcfServices.DebitCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> BeginMakeDebitPurchaseDebitCardDecimalAsyncCallbackObject;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.AsyncCallback, object, global::System.IAsyncResult> BeginOpenAsyncCallbackObject;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.TimeSpan, global::System.AsyncCallback, object, global::System.IAsyncResult> BeginOpenTimeSpanAsyncCallbackObject;
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WalletAgent.WalletService.CreditCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> BeginPerformPaymentCreditCardDecimalAsyncCallbackObject;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WcfServices.CreditCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> BeginPerformPaymentCreditCardDecimalAsyncCallbackObject;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Close;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.TimeSpan> CloseTimeSpan;
         public global::System.EventHandler ClosedEvent;
@@ -41,12 +39,12 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action Dispose;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IAsyncResult> EndCloseIAsyncResult;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IAsyncResult> EndDisplayInitializationUIIAsyncResult;
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WalletAgent.WalletService.AccountTransaction>> EndGetCardTransactionsIAsyncResult;
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WalletAgent.WalletService.Card>> EndGetCardsIAsyncResult;
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WalletAgent.WalletService.MakePurchaseResult> EndMakeCreditPurchaseIAsyncResult;
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WalletAgent.WalletService.MakePurchaseResult> EndMakeDebitPurchaseIAsyncResult;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WcfServices.AccountTransaction>> EndGetCardTransactionsIAsyncResult;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WcfServices.Card>> EndGetCardsIAsyncResult;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WcfServices.MakePurchaseResult> EndMakeCreditPurchaseIAsyncResult;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WcfServices.MakePurchaseResult> EndMakeDebitPurchaseIAsyncResult;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.IAsyncResult> EndOpenIAsyncResult;
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WalletAgent.WalletService.PerformPaymentResult> EndPerformPaymentIAsyncResult;
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WcfServices.PerformPaymentResult> EndPerformPaymentIAsyncResult;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ServiceModel.IExtensionCollection<global::System.ServiceModel.IContextChannel>> ExtensionsGet;
         public global::System.EventHandler FaultedEvent;
         public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.ServiceModel.Channels.IInputSession> InputSessionGet;
@@ -271,11 +269,11 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
         /// <summary>
         /// Sets the stub of IWalletService.BeginMakeCreditPurchase(CreditCard creditCard, Decimal amount, AsyncCallback callback, Object asyncState)
         /// </summary>
-        global::System.IAsyncResult global::VallaVex.RallaBex.WcfServices.IWalletService.BeginMakeCreditPurchase(global::VallaVex.RallaBex.WalletAgent.WalletService.CreditCard creditCard, decimal amount, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult global::VallaVex.RallaBex.WcfServices.IWalletService.BeginMakeCreditPurchase(global::VallaVex.RallaBex.WcfServices.CreditCard creditCard, decimal amount, global::System.AsyncCallback callback, object asyncState) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WalletAgent.WalletService.CreditCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).BeginMakeCreditPurchase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WcfServices.CreditCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).BeginMakeCreditPurchase;
                 observer.Enter(typeof(global::VallaVex.RallaBex.WcfServices.IWalletService), self, new object[] {
                         creditCard,
                         amount,
@@ -295,11 +293,11 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
         /// <summary>
         /// Sets the stub of IWalletService.BeginMakeDebitPurchase(DebitCard debitCard, Decimal amount, AsyncCallback callback, Object asyncState)
         /// </summary>
-        global::System.IAsyncResult global::VallaVex.RallaBex.WcfServices.IWalletService.BeginMakeDebitPurchase(global::VallaVex.RallaBex.WalletAgent.WalletService.DebitCard debitCard, decimal amount, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult global::VallaVex.RallaBex.WcfServices.IWalletService.BeginMakeDebitPurchase(global::VallaVex.RallaBex.WcfServices.DebitCard debitCard, decimal amount, global::System.AsyncCallback callback, object asyncState) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WalletAgent.WalletService.DebitCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).BeginMakeDebitPurchase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WcfServices.DebitCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).BeginMakeDebitPurchase;
                 observer.Enter(typeof(global::VallaVex.RallaBex.WcfServices.IWalletService), self, new object[] {
                         debitCard,
                         amount,
@@ -319,11 +317,11 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
         /// <summary>
         /// Sets the stub of IWalletService.BeginPerformPayment(CreditCard creditCard, Decimal amount, AsyncCallback callback, Object asyncState)
         /// </summary>
-        global::System.IAsyncResult global::VallaVex.RallaBex.WcfServices.IWalletService.BeginPerformPayment(global::VallaVex.RallaBex.WalletAgent.WalletService.CreditCard creditCard, decimal amount, global::System.AsyncCallback callback, object asyncState) {
+        global::System.IAsyncResult global::VallaVex.RallaBex.WcfServices.IWalletService.BeginPerformPayment(global::VallaVex.RallaBex.WcfServices.CreditCard creditCard, decimal amount, global::System.AsyncCallback callback, object asyncState) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WalletAgent.WalletService.CreditCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).BeginPerformPayment;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::VallaVex.RallaBex.WcfServices.CreditCard, decimal, global::System.AsyncCallback, object, global::System.IAsyncResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).BeginPerformPayment;
                 observer.Enter(typeof(global::VallaVex.RallaBex.WcfServices.IWalletService), self, new object[] {
                         creditCard,
                         amount,
@@ -343,11 +341,11 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
         /// <summary>
         /// Sets the stub of IWalletService.EndGetCardTransactions(IAsyncResult result)
         /// </summary>
-        global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WalletAgent.WalletService.AccountTransaction> global::VallaVex.RallaBex.WcfServices.IWalletService.EndGetCardTransactions(global::System.IAsyncResult result) {
+        global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WcfServices.AccountTransaction> global::VallaVex.RallaBex.WcfServices.IWalletService.EndGetCardTransactions(global::System.IAsyncResult result) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WalletAgent.WalletService.AccountTransaction>> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).EndGetCardTransactions;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WcfServices.AccountTransaction>> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).EndGetCardTransactions;
                 observer.Enter(typeof(global::VallaVex.RallaBex.WcfServices.IWalletService), self, result);
             }
             if ((this.EndGetCardTransactionsIAsyncResult != null))
@@ -356,18 +354,18 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubIWalletServiceChannel, System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WalletAgent.WalletService.AccountTransaction>>(this, "VallaVex.RallaBex.WcfServices.IWalletService.EndGetCardTransactions");
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubIWalletServiceChannel, System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WcfServices.AccountTransaction>>(this, "VallaVex.RallaBex.WcfServices.IWalletService.EndGetCardTransactions");
             }
         }
         
         /// <summary>
         /// Sets the stub of IWalletService.EndGetCards(IAsyncResult result)
         /// </summary>
-        global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WalletAgent.WalletService.Card> global::VallaVex.RallaBex.WcfServices.IWalletService.EndGetCards(global::System.IAsyncResult result) {
+        global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WcfServices.Card> global::VallaVex.RallaBex.WcfServices.IWalletService.EndGetCards(global::System.IAsyncResult result) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WalletAgent.WalletService.Card>> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).EndGetCards;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WcfServices.Card>> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).EndGetCards;
                 observer.Enter(typeof(global::VallaVex.RallaBex.WcfServices.IWalletService), self, result);
             }
             if ((this.EndGetCardsIAsyncResult != null))
@@ -376,18 +374,18 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubIWalletServiceChannel, System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WalletAgent.WalletService.Card>>(this, "VallaVex.RallaBex.WcfServices.IWalletService.EndGetCards");
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubIWalletServiceChannel, System.Collections.ObjectModel.ObservableCollection<global::VallaVex.RallaBex.WcfServices.Card>>(this, "VallaVex.RallaBex.WcfServices.IWalletService.EndGetCards");
             }
         }
         
         /// <summary>
         /// Sets the stub of IWalletService.EndMakeCreditPurchase(IAsyncResult result)
         /// </summary>
-        global::VallaVex.RallaBex.WalletAgent.WalletService.MakePurchaseResult global::VallaVex.RallaBex.WcfServices.IWalletService.EndMakeCreditPurchase(global::System.IAsyncResult result) {
+        global::VallaVex.RallaBex.WcfServices.MakePurchaseResult global::VallaVex.RallaBex.WcfServices.IWalletService.EndMakeCreditPurchase(global::System.IAsyncResult result) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WalletAgent.WalletService.MakePurchaseResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).EndMakeCreditPurchase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WcfServices.MakePurchaseResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).EndMakeCreditPurchase;
                 observer.Enter(typeof(global::VallaVex.RallaBex.WcfServices.IWalletService), self, result);
             }
             if ((this.EndMakeCreditPurchaseIAsyncResult != null))
@@ -396,18 +394,18 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubIWalletServiceChannel, global::VallaVex.RallaBex.WalletAgent.WalletService.MakePurchaseResult>(this, "VallaVex.RallaBex.WcfServices.IWalletService.EndMakeCreditPurchase");
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubIWalletServiceChannel, global::VallaVex.RallaBex.WcfServices.MakePurchaseResult>(this, "VallaVex.RallaBex.WcfServices.IWalletService.EndMakeCreditPurchase");
             }
         }
         
         /// <summary>
         /// Sets the stub of IWalletService.EndMakeDebitPurchase(IAsyncResult result)
         /// </summary>
-        global::VallaVex.RallaBex.WalletAgent.WalletService.MakePurchaseResult global::VallaVex.RallaBex.WcfServices.IWalletService.EndMakeDebitPurchase(global::System.IAsyncResult result) {
+        global::VallaVex.RallaBex.WcfServices.MakePurchaseResult global::VallaVex.RallaBex.WcfServices.IWalletService.EndMakeDebitPurchase(global::System.IAsyncResult result) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WalletAgent.WalletService.MakePurchaseResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).EndMakeDebitPurchase;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WcfServices.MakePurchaseResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).EndMakeDebitPurchase;
                 observer.Enter(typeof(global::VallaVex.RallaBex.WcfServices.IWalletService), self, result);
             }
             if ((this.EndMakeDebitPurchaseIAsyncResult != null))
@@ -416,18 +414,18 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubIWalletServiceChannel, global::VallaVex.RallaBex.WalletAgent.WalletService.MakePurchaseResult>(this, "VallaVex.RallaBex.WcfServices.IWalletService.EndMakeDebitPurchase");
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubIWalletServiceChannel, global::VallaVex.RallaBex.WcfServices.MakePurchaseResult>(this, "VallaVex.RallaBex.WcfServices.IWalletService.EndMakeDebitPurchase");
             }
         }
         
         /// <summary>
         /// Sets the stub of IWalletService.EndPerformPayment(IAsyncResult result)
         /// </summary>
-        global::VallaVex.RallaBex.WalletAgent.WalletService.PerformPaymentResult global::VallaVex.RallaBex.WcfServices.IWalletService.EndPerformPayment(global::System.IAsyncResult result) {
+        global::VallaVex.RallaBex.WcfServices.PerformPaymentResult global::VallaVex.RallaBex.WcfServices.IWalletService.EndPerformPayment(global::System.IAsyncResult result) {
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null))
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WalletAgent.WalletService.PerformPaymentResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).EndPerformPayment;
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.IAsyncResult, global::VallaVex.RallaBex.WcfServices.PerformPaymentResult> self = ((global::VallaVex.RallaBex.WcfServices.IWalletService)this).EndPerformPayment;
                 observer.Enter(typeof(global::VallaVex.RallaBex.WcfServices.IWalletService), self, result);
             }
             if ((this.EndPerformPaymentIAsyncResult != null))
@@ -436,7 +434,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubIWalletServiceChannel, global::VallaVex.RallaBex.WalletAgent.WalletService.PerformPaymentResult>(this, "VallaVex.RallaBex.WcfServices.IWalletService.EndPerformPayment");
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<global::VallaVex.RallaBex.WcfServices.Fakes.StubIWalletServiceChannel, global::VallaVex.RallaBex.WcfServices.PerformPaymentResult>(this, "VallaVex.RallaBex.WcfServices.IWalletService.EndPerformPayment");
             }
         }
         

@@ -16,7 +16,7 @@ namespace WindowsPhone7Unleashed.BackgroundAgents.Web
         {
             Debug.WriteLine("SaveFile: " + fileName);
 
-            string relativePath = string.Format("~\\Backups\\{0}_{1}", userId, fileName);
+            string relativePath = string.Format("~/Backups/{0}_{1}", userId, fileName);
 
             string absolutePath = HttpContext.Current.Server.MapPath(relativePath);
 

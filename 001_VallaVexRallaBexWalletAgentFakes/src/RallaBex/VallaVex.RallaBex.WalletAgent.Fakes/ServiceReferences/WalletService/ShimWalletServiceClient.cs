@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
 using System.Net;
-using System.Net.Browser;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Microsoft.QualityTools.Testing.Fakes.Shims;

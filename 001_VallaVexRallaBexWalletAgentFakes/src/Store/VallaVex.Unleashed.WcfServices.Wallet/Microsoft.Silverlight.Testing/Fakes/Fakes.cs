@@ -149,6 +149,126 @@ namespace VallaVex.RallaBex.Fakes
         }
 
         /// <summary>
+        /// Sets the stub of UnleashedWalletAgent.OnCancel()
+        /// </summary>
+        protected override void OnCancel()
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action self = this.OnCancel;
+                observer.Enter(typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), self);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action sh = this.OnCancel01;
+            if ((sh != null))
+            {
+                sh.Invoke();
+            }
+            else
+            {
+                if (this._callBase)
+                {
+                    base.OnCancel();
+                }
+                else
+                {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    stub.VoidResult<global::VallaVex.RallaBex.Fakes.StubUnleashedWalletAgent>(this, "Microsoft.Phone.Wallet.WalletAgent.OnCancel");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of UnleashedWalletAgent.OnRefreshData(RefreshDataEventArgs)
+        /// </summary>
+        protected override void OnRefreshData(Microsoft.Phone.Wallet.RefreshDataEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Phone.Wallet.RefreshDataEventArgs> self = this.OnRefreshData;
+                observer.Enter(typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), self, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<Microsoft.Phone.Wallet.RefreshDataEventArgs> sh = this.OnRefreshDataRefreshDataEventArgs;
+            if ((sh != null))
+            {
+                sh.Invoke(args);
+            }
+            else
+            {
+                if (this._callBase)
+                {
+                    base.OnRefreshData(args);
+                }
+                else
+                {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    stub.VoidResult<global::VallaVex.RallaBex.Fakes.StubUnleashedWalletAgent>(this, "VallaVex.RallaBex.UnleashedWalletAgent.OnRefreshData");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of UnleashedWalletAgent.OnSecureElementItemAction(SecureElementItemActionEventArgs)
+        /// </summary>
+        protected override void OnSecureElementItemAction(SecureElementItemActionEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SecureElementItemActionEventArgs> self = this.OnSecureElementItemAction;
+                observer.Enter(typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), self, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<SecureElementItemActionEventArgs> sh = this.OnSecureElementItemActionSecureElementItemActionEventArgs;
+            if ((sh != null))
+            {
+                sh.Invoke(args);
+            }
+            else
+            {
+                if (this._callBase)
+                {
+                    base.OnSecureElementItemAction(args);
+                }
+                else
+                {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    stub.VoidResult<global::VallaVex.RallaBex.Fakes.StubUnleashedWalletAgent>(this, "Microsoft.Phone.Wallet.WalletAgent.OnSecureElementItemAction");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Sets the stub of UnleashedWalletAgent.OnUserAction(UserActionEventArgs)
+        /// </summary>
+        protected override void OnUserAction(UserActionEventArgs args)
+        {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UserActionEventArgs> self = this.OnUserAction;
+                observer.Enter(typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), self, args);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<UserActionEventArgs> sh = this.OnUserActionUserActionEventArgs;
+            if ((sh != null))
+            {
+                sh.Invoke(args);
+            }
+            else
+            {
+                if (this._callBase)
+                {
+                    base.OnUserAction(args);
+                }
+                else
+                {
+                    Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior stub = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+                    stub.VoidResult<global::VallaVex.RallaBex.Fakes.StubUnleashedWalletAgent>(this, "Microsoft.Phone.Wallet.WalletAgent.OnUserAction");
+                }
+            }
+        }
+
+        /// <summary>
         /// Gets or sets a value that indicates if the base method should be called instead of the fallback behavior
         /// </summary>
         public bool CallBase
