@@ -676,7 +676,7 @@ namespace VallaVex.RallaBex.WcfServices {
             }
         }
         
-        public void CloseAsync() {
+        public new void CloseAsync() {
             this.CloseAsync(null);
         }
         
