@@ -2,7 +2,6 @@
 // part and no more - an ASP.NET application domain for the site folder, in which BackupService is served on a
 // WebHttpBinding and each call sees an HttpContext, so that Server.MapPath resolves against the site folder.
 using System;
-using System.Collections.ObjectModel;
 using System.IO;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
