@@ -28,9 +28,11 @@ namespace WindowsPhone7Unleashed.BackgroundAgents.Tests
 
                 HttpResponseMessage first = await client.PostAsync(address + "/UploadFile/user1/notes.txt", Body(notes));
                 HttpResponseMessage second = await client.PostAsync(address + "/UploadFile/user2/photo.jpg", Body(photo));
+                HttpResponseMessage get = await client.GetAsync(address + "/UploadFile/user1/notes.txt");
 
                 Assert.Equal(HttpStatusCode.OK, first.StatusCode);
                 Assert.Equal(HttpStatusCode.OK, second.StatusCode);
+                Assert.False(get.IsSuccessStatusCode);
                 Assert.Equal(notes, File.ReadAllBytes(Path.Combine(site, "Backups", "user1_notes.txt")));
                 Assert.Equal(photo, File.ReadAllBytes(Path.Combine(site, "Backups", "user2_photo.jpg")));
             }

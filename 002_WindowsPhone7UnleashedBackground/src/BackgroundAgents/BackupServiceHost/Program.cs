@@ -1,6 +1,7 @@
 // Stand-in for the web service's host, IIS with ASP.NET-compatible WCF, which can't be had here: it does IIS's
 // part and no more - an ASP.NET application domain for the site folder, in which BackupService is served on a
-// WebHttpBinding and each call sees an HttpContext, so that Server.MapPath resolves against the site folder.
+// WebHttpBinding and each call sees an HttpContext, so that Server.MapPath resolves against the site folder;
+// a request whose HTTP method is not the one its operation declares is refused before the service runs.
 using System;
 using System.IO;
 using System.ServiceModel;
@@ -51,6 +52,7 @@ namespace WindowsPhone7Unleashed.BackgroundAgents.BackupServiceHost
             this.host = new WebServiceHost(typeof(BackupService), new Uri(baseAddress));
             WebHttpBinding binding = new WebHttpBinding { TransferMode = TransferMode.Streamed, MaxReceivedMessageSize = long.MaxValue };
             ServiceEndpoint endpoint = this.host.AddServiceEndpoint(typeof(IBackupService), binding, "");
+            endpoint.Behaviors.Add(new MethodCheckingWebHttpBehavior());
             foreach (OperationDescription operation in endpoint.Contract.Operations)
             {
                 operation.Behaviors.Add(new HttpContextBehavior());
@@ -61,6 +63,41 @@ namespace WindowsPhone7Unleashed.BackgroundAgents.BackupServiceHost
         public override object InitializeLifetimeService()
         {
             return null;
+        }
+    }
+
+    /// <summary>Selects operations as IIS's WCF does: by the HTTP method as well as the address.</summary>
+    public class MethodCheckingWebHttpBehavior : WebHttpBehavior
+    {
+        protected override WebHttpDispatchOperationSelector GetOperationSelector(ServiceEndpoint endpoint)
+        {
+            return new MethodCheckingOperationSelector(endpoint);
+        }
+    }
+
+    /// <summary>Mono's selector also matches the addresses of other methods' operations; this one refuses those.</summary>
+    public class MethodCheckingOperationSelector : WebHttpDispatchOperationSelector
+    {
+        private readonly ServiceEndpoint endpoint;
+
+        public MethodCheckingOperationSelector(ServiceEndpoint endpoint)
+            : base(endpoint)
+        {
+            this.endpoint = endpoint;
+        }
+
+        protected override string SelectOperation(ref Message message, out bool uriMatched)
+        {
+            string operation = base.SelectOperation(ref message, out uriMatched);
+            OperationDescription description = this.endpoint.Contract.Operations.Find(operation);
+            if (description == null)
+            {
+                return operation;
+            }
+            WebInvokeAttribute invoke = description.Behaviors.Find<WebInvokeAttribute>();
+            string method = invoke == null ? "GET" : invoke.Method ?? "POST";
+            HttpRequestMessageProperty request = (HttpRequestMessageProperty)message.Properties[HttpRequestMessageProperty.Name];
+            return string.Equals(request.Method, method, StringComparison.OrdinalIgnoreCase) ? operation : "";
         }
     }
 
