@@ -94,8 +94,7 @@ namespace WindowsPhone7Unleashed.BackgroundAgents.BackupServiceHost
             {
                 return operation;
             }
-            WebInvokeAttribute invoke = description.Behaviors.Find<WebInvokeAttribute>();
-            string method = invoke == null ? "GET" : invoke.Method ?? "POST";
+            string method = description.Behaviors.Find<WebInvokeAttribute>().Method;
             HttpRequestMessageProperty request = (HttpRequestMessageProperty)message.Properties[HttpRequestMessageProperty.Name];
             return string.Equals(request.Method, method, StringComparison.OrdinalIgnoreCase) ? operation : "";
         }
