@@ -29,10 +29,13 @@ namespace WindowsPhone7Unleashed.BackgroundAgents.Tests
                 HttpResponseMessage first = await client.PostAsync(address + "/UploadFile/user1/notes.txt", Body(notes));
                 HttpResponseMessage second = await client.PostAsync(address + "/UploadFile/user2/photo.jpg", Body(photo));
                 HttpResponseMessage get = await client.GetAsync(address + "/UploadFile/user1/notes.txt");
+                HttpResponseMessage outside = await client.PostAsync(address + "/UploadFile/user1/..%252F..%252F..%252Fnotes.txt", Body(photo));
 
                 Assert.Equal(HttpStatusCode.OK, first.StatusCode);
                 Assert.Equal(HttpStatusCode.OK, second.StatusCode);
                 Assert.False(get.IsSuccessStatusCode);
+                Assert.Equal(HttpStatusCode.BadRequest, outside.StatusCode);
+                Assert.False(File.Exists(Path.Combine(site, "notes.txt")));
                 Assert.Equal(notes, File.ReadAllBytes(Path.Combine(site, "Backups", "user1_notes.txt")));
                 Assert.Equal(photo, File.ReadAllBytes(Path.Combine(site, "Backups", "user2_photo.jpg")));
             }

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Web.Hosting;
 using System.IO;
 using System.Web;
+using System.Net;
 
 namespace WindowsPhone7Unleashed.BackgroundAgents.Web
 {
@@ -19,6 +20,13 @@ namespace WindowsPhone7Unleashed.BackgroundAgents.Web
             string relativePath = string.Format("~/Backups/{0}_{1}", userId, fileName);
 
             string absolutePath = HttpContext.Current.Server.MapPath(relativePath);
+            string backupsPath = HttpContext.Current.Server.MapPath("~/Backups");
+
+            if (Path.GetFullPath(absolutePath) != Path.Combine(Path.GetFullPath(backupsPath), userId + "_" + fileName))
+            {
+                WebOperationContext.Current.OutgoingResponse.StatusCode = HttpStatusCode.BadRequest;
+                return;
+            }
 
             using (Stream outputStream = File.Create(absolutePath))
             {
