@@ -22,7 +22,7 @@ namespace WindowsPhone7Unleashed.BackgroundAgents.Web
             string absolutePath = HttpContext.Current.Server.MapPath(relativePath);
             string backupsPath = HttpContext.Current.Server.MapPath("~/Backups");
 
-            if (Path.GetFullPath(absolutePath) != Path.Combine(Path.GetFullPath(backupsPath), userId + "_" + fileName))
+            if (Path.GetFullPath(absolutePath) != Path.Combine(backupsPath, userId + "_" + fileName))
             {
                 WebOperationContext.Current.OutgoingResponse.StatusCode = HttpStatusCode.BadRequest;
                 return;
