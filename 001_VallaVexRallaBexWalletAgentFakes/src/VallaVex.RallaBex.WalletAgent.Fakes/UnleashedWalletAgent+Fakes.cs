@@ -59,8 +59,7 @@ namespace VallaVex.RallaBex.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("HandleUnhandledException", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.UnleashedWalletAgent, object, ApplicationUnhandledExceptionEventArgs> SimpleDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.UnleashedWalletAgent, object, ApplicationUnhandledExceptionEventArgs>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), base.Instance, "HandleUnhandledException", typeof(void), typeof(object), typeof(ApplicationUnhandledExceptionEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.UnleashedWalletAgent, object, ApplicationUnhandledExceptionEventArgs>(value), typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), base.Instance, "HandleUnhandledException", typeof(void), typeof(object), typeof(ApplicationUnhandledExceptionEventArgs));
             }
         }
 
@@ -72,8 +71,7 @@ namespace VallaVex.RallaBex.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnRefreshData", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.UnleashedWalletAgent, RefreshDataEventArgs> SimpleDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.UnleashedWalletAgent, RefreshDataEventArgs>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), base.Instance, "OnRefreshData", typeof(void), typeof(RefreshDataEventArgs));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.UnleashedWalletAgent, RefreshDataEventArgs>(value), typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), base.Instance, "OnRefreshData", typeof(void), typeof(RefreshDataEventArgs));
             }
         }
 
@@ -93,8 +91,7 @@ namespace VallaVex.RallaBex.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("HandleUnhandledException", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.UnleashedWalletAgent, object, ApplicationUnhandledExceptionEventArgs> SimpleDelegate = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), default(object), "HandleUnhandledException", typeof(void), typeof(object), typeof(ApplicationUnhandledExceptionEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), default(object), "HandleUnhandledException", typeof(void), typeof(object), typeof(ApplicationUnhandledExceptionEventArgs));
                 }
             }
 
@@ -106,8 +103,7 @@ namespace VallaVex.RallaBex.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("OnRefreshData", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.UnleashedWalletAgent, RefreshDataEventArgs> SimpleDelegate = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), default(object), "OnRefreshData", typeof(void), typeof(RefreshDataEventArgs));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVex.RallaBex.UnleashedWalletAgent), default(object), "OnRefreshData", typeof(void), typeof(RefreshDataEventArgs));
                 }
             }
 

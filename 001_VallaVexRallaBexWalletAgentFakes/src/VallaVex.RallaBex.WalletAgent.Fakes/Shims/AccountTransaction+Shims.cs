@@ -83,8 +83,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Description", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string> SimpleDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "set_Description", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string>(value), typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "set_Description", typeof(void), typeof(string));
             }
         }
 
@@ -108,8 +107,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_DisplayAmount", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string> SimpleDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "set_DisplayAmount", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string>(value), typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "set_DisplayAmount", typeof(void), typeof(string));
             }
         }
 
@@ -121,8 +119,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_PropertyChanged", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, PropertyChangedEventHandler> SimpleDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, PropertyChangedEventHandler>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "add_PropertyChanged", typeof(void), typeof(PropertyChangedEventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, PropertyChangedEventHandler>(value), typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "add_PropertyChanged", typeof(void), typeof(PropertyChangedEventHandler));
             }
         }
 
@@ -134,8 +131,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_PropertyChanged", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, PropertyChangedEventHandler> SimpleDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, PropertyChangedEventHandler>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "remove_PropertyChanged", typeof(void), typeof(PropertyChangedEventHandler));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, PropertyChangedEventHandler>(value), typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "remove_PropertyChanged", typeof(void), typeof(PropertyChangedEventHandler));
             }
         }
 
@@ -144,8 +140,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RaisePropertyChanged", 36)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string> SimpleDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "RaisePropertyChanged", typeof(void), typeof(string));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string>(value), typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "RaisePropertyChanged", typeof(void), typeof(string));
             }
         }
 
@@ -169,8 +164,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
             [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TransactionDate", 20)]
             set
             {
-                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, global::System.DateTime> SimpleDelegate = Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, global::System.DateTime>(value);
-                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "set_TransactionDate", typeof(void), typeof(global::System.DateTime));
+                Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::VallaVex.RallaBex.WcfServices.AccountTransaction, global::System.DateTime>(value), typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), base.Instance, "set_TransactionDate", typeof(void), typeof(global::System.DateTime));
             }
         }
 
@@ -196,8 +190,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_Description", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string> SimpleDelegate = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "set_Description", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "set_Description", typeof(void), typeof(string));
                 }
             }
 
@@ -221,8 +214,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_DisplayAmount", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string> SimpleDelegate = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "set_DisplayAmount", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "set_DisplayAmount", typeof(void), typeof(string));
                 }
             }
 
@@ -234,8 +226,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("add_PropertyChanged", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, PropertyChangedEventHandler> SimpleDelegate = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "add_PropertyChanged", typeof(void), typeof(PropertyChangedEventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "add_PropertyChanged", typeof(void), typeof(PropertyChangedEventHandler));
                 }
             }
 
@@ -247,8 +238,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("remove_PropertyChanged", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, PropertyChangedEventHandler> SimpleDelegate = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "remove_PropertyChanged", typeof(void), typeof(PropertyChangedEventHandler));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "remove_PropertyChanged", typeof(void), typeof(PropertyChangedEventHandler));
                 }
             }
 
@@ -257,8 +247,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
                 [Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("RaisePropertyChanged", 36)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, string> SimpleDelegate = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "RaisePropertyChanged", typeof(void), typeof(string));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimNonPublicInstance(value, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "RaisePropertyChanged", typeof(void), typeof(string));
                 }
             }
 
@@ -282,8 +271,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
                 [global::Microsoft.QualityTools.Testing.Fakes.Shims.ShimMethod("set_TransactionDate", 20)]
                 set
                 {
-                    Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::VallaVex.RallaBex.WcfServices.AccountTransaction, global::System.DateTime> SimpleDelegate = value;
-                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(SimpleDelegate, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "set_TransactionDate", typeof(void), typeof(global::System.DateTime));
+                    Microsoft.QualityTools.Testing.Fakes.Shims.ShimRuntime.SetShimPublicInstance(value, typeof(global::VallaVex.RallaBex.WcfServices.AccountTransaction), default(object), "set_TransactionDate", typeof(void), typeof(global::System.DateTime));
                 }
             }
         }
