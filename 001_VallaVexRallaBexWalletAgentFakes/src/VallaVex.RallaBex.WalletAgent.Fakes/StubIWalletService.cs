@@ -77,8 +77,8 @@ namespace VallaVex.RallaBex.WcfServices.Fakes {
         System.IAsyncResult IWalletService.BeginGetCardTransactions(System.Guid cardId, System.AsyncCallback callback, object asyncState) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                System.Delegate attr = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, System.AsyncCallback, object, System.IAsyncResult>(((IWalletService)this).BeginGetCardTransactions);
-                observer.Enter(typeof(IWalletService), attr, cardId, callback, asyncState);
+                System.Delegate self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Guid, System.AsyncCallback, object, System.IAsyncResult>(((IWalletService)this).BeginGetCardTransactions);
+                observer.Enter(typeof(IWalletService), self, cardId, callback, asyncState);
             }
             if ((this.BeginGetCardTransactionsGuidAsyncCallbackObject != null)) {
                 return this.BeginGetCardTransactionsGuidAsyncCallbackObject(cardId, callback, asyncState);
@@ -95,8 +95,8 @@ namespace VallaVex.RallaBex.WcfServices.Fakes {
         System.IAsyncResult IWalletService.BeginGetCards(System.AsyncCallback callback, object asyncState) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                System.Delegate attr = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.AsyncCallback, object, System.IAsyncResult>(((IWalletService)this).BeginGetCards);
-                observer.Enter(typeof(IWalletService), attr, callback, asyncState);
+                System.Delegate self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.AsyncCallback, object, System.IAsyncResult>(((IWalletService)this).BeginGetCards);
+                observer.Enter(typeof(IWalletService), self, callback, asyncState);
             }
             if ((this.BeginGetCardsAsyncCallbackObject != null)) {
                 return this.BeginGetCardsAsyncCallbackObject(callback, asyncState);
@@ -113,8 +113,8 @@ namespace VallaVex.RallaBex.WcfServices.Fakes {
         System.IAsyncResult IWalletService.BeginMakeCreditPurchase(CreditCard creditCard, decimal amount, System.AsyncCallback callback, object asyncState) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                System.Delegate attr = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CreditCard, decimal, System.AsyncCallback, object, System.IAsyncResult>(((IWalletService)this).BeginMakeCreditPurchase);
-                observer.Enter(typeof(IWalletService), attr, new object[] {
+                System.Delegate self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CreditCard, decimal, System.AsyncCallback, object, System.IAsyncResult>(((IWalletService)this).BeginMakeCreditPurchase);
+                observer.Enter(typeof(IWalletService), self, new object[] {
                             creditCard,
                             amount,
                             callback,
@@ -135,8 +135,8 @@ namespace VallaVex.RallaBex.WcfServices.Fakes {
         System.IAsyncResult IWalletService.BeginMakeDebitPurchase(DebitCard debitCard, decimal amount, System.AsyncCallback callback, object asyncState) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                System.Delegate attr = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DebitCard, decimal, System.AsyncCallback, object, System.IAsyncResult>(((IWalletService)this).BeginMakeDebitPurchase);
-                observer.Enter(typeof(IWalletService), attr, new object[] {
+                System.Delegate self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<DebitCard, decimal, System.AsyncCallback, object, System.IAsyncResult>(((IWalletService)this).BeginMakeDebitPurchase);
+                observer.Enter(typeof(IWalletService), self, new object[] {
                             debitCard,
                             amount,
                             callback,
@@ -157,8 +157,8 @@ namespace VallaVex.RallaBex.WcfServices.Fakes {
         System.IAsyncResult IWalletService.BeginPerformPayment(CreditCard creditCard, decimal amount, System.AsyncCallback callback, object asyncState) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                System.Delegate attr = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CreditCard, decimal, System.AsyncCallback, object, System.IAsyncResult>(((IWalletService)this).BeginPerformPayment);
-                observer.Enter(typeof(IWalletService), attr, new object[] {
+                System.Delegate self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<CreditCard, decimal, System.AsyncCallback, object, System.IAsyncResult>(((IWalletService)this).BeginPerformPayment);
+                observer.Enter(typeof(IWalletService), self, new object[] {
                             creditCard,
                             amount,
                             callback,
@@ -179,8 +179,8 @@ namespace VallaVex.RallaBex.WcfServices.Fakes {
         System.Collections.ObjectModel.ObservableCollection<AccountTransaction> IWalletService.EndGetCardTransactions(System.IAsyncResult result) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                System.Delegate attr = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IAsyncResult, System.Collections.ObjectModel.ObservableCollection<AccountTransaction>>(((IWalletService)this).EndGetCardTransactions);
-                observer.Enter(typeof(IWalletService), attr, result);
+                System.Delegate self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IAsyncResult, System.Collections.ObjectModel.ObservableCollection<AccountTransaction>>(((IWalletService)this).EndGetCardTransactions);
+                observer.Enter(typeof(IWalletService), self, result);
             }
             if ((this.EndGetCardTransactionsIAsyncResult != null)) {
                 return this.EndGetCardTransactionsIAsyncResult(result);
@@ -197,8 +197,8 @@ namespace VallaVex.RallaBex.WcfServices.Fakes {
         System.Collections.ObjectModel.ObservableCollection<Card> IWalletService.EndGetCards(System.IAsyncResult result) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                System.Delegate attr = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IAsyncResult, System.Collections.ObjectModel.ObservableCollection<Card>>(((IWalletService)this).EndGetCards);
-                observer.Enter(typeof(IWalletService), attr, result);
+                System.Delegate self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IAsyncResult, System.Collections.ObjectModel.ObservableCollection<Card>>(((IWalletService)this).EndGetCards);
+                observer.Enter(typeof(IWalletService), self, result);
             }
             if ((this.EndGetCardsIAsyncResult != null)) {
                 return this.EndGetCardsIAsyncResult(result);
@@ -215,8 +215,8 @@ namespace VallaVex.RallaBex.WcfServices.Fakes {
         MakePurchaseResult IWalletService.EndMakeCreditPurchase(System.IAsyncResult result) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                System.Delegate attr = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IAsyncResult, MakePurchaseResult>(((IWalletService)this).EndMakeCreditPurchase);
-                observer.Enter(typeof(IWalletService), attr, result);
+                System.Delegate self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IAsyncResult, MakePurchaseResult>(((IWalletService)this).EndMakeCreditPurchase);
+                observer.Enter(typeof(IWalletService), self, result);
             }
             if ((this.EndMakeCreditPurchaseIAsyncResult != null)) {
                 return this.EndMakeCreditPurchaseIAsyncResult(result);
@@ -233,8 +233,8 @@ namespace VallaVex.RallaBex.WcfServices.Fakes {
         MakePurchaseResult IWalletService.EndMakeDebitPurchase(System.IAsyncResult result) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                System.Delegate attr = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IAsyncResult, MakePurchaseResult>(((IWalletService)this).EndMakeDebitPurchase);
-                observer.Enter(typeof(IWalletService), attr, result);
+                System.Delegate self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IAsyncResult, MakePurchaseResult>(((IWalletService)this).EndMakeDebitPurchase);
+                observer.Enter(typeof(IWalletService), self, result);
             }
             if ((this.EndMakeDebitPurchaseIAsyncResult != null)) {
                 return this.EndMakeDebitPurchaseIAsyncResult(result);
@@ -251,8 +251,8 @@ namespace VallaVex.RallaBex.WcfServices.Fakes {
         PerformPaymentResult IWalletService.EndPerformPayment(System.IAsyncResult result) {
             Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if ((observer != null)) {
-                System.Delegate attr = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IAsyncResult, PerformPaymentResult>(((IWalletService)this).EndPerformPayment);
-                observer.Enter(typeof(IWalletService), attr, result);
+                System.Delegate self = new Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.IAsyncResult, PerformPaymentResult>(((IWalletService)this).EndPerformPayment);
+                observer.Enter(typeof(IWalletService), self, result);
             }
             if ((this.EndPerformPaymentIAsyncResult != null)) {
                 return this.EndPerformPaymentIAsyncResult(result);
