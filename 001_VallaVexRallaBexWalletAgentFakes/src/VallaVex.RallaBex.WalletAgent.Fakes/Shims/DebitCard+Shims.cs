@@ -39,7 +39,7 @@ namespace VallaVex.RallaBex.WcfServices.Fakes
         /// <param name='target'>Target object to bind with.</param>
         public ShimDebitCard Bind(global::System.ComponentModel.INotifyPropertyChanged target)
         {
-            /// Validate arguments
+            // Validate arguments
             if (target == null)
             {
                 throw new global::System.ArgumentNullException("target");
