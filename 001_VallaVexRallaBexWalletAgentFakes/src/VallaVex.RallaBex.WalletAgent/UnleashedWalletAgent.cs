@@ -43,6 +43,7 @@ namespace VallaVex.RallaBex
             WalletServiceClient client = new WalletServiceClient();
             client.GetCardsCompleted += async (sender, e) =>
             {
+                client.CloseAsync();
                 if (e.Error == null)
                 {
                     foreach (Card card in e.Result)

@@ -39,8 +39,15 @@ namespace VallaVex.RallaBex.WalletAgent.Fakes.Tests
             Assert.Equal("old", debitItem.DisplayBalance);
         }
 
-        private static async Task RefreshAsync(IWalletServiceChannel channel, params WalletTransactionItem[] items)
+        private static async Task RefreshAsync(StubIWalletServiceChannel channel, params WalletTransactionItem[] items)
         {
+            bool closed = false;
+            channel.BeginCloseTimeSpanAsyncCallbackObject = (timeout, callback, asyncState) =>
+            {
+                closed = true;
+                return WalletChannel.Completed(callback, asyncState);
+            };
+            channel.EndCloseIAsyncResult = result => { };
             ShimWalletServiceClient.AllInstances.CreateChannel = client => channel;
             try
             {
@@ -50,6 +57,7 @@ namespace VallaVex.RallaBex.WalletAgent.Fakes.Tests
             {
                 ShimWalletServiceClient.AllInstances.CreateChannel = null;
             }
+            Assert.True(closed, "the agent left its wallet service client open");
         }
     }
 }
